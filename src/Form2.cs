@@ -1,0 +1,129 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Windows.Forms;
+
+namespace WindowsFormsApp1
+{
+    public partial class Form2 : Form
+    {
+        DataAccessdb dbShots = new DataAccessdb();
+
+        public Form2()
+        {
+            InitializeComponent();
+        }
+
+        private void Form2_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                //Table of pistols : one entry a line, "model;colour code;minimum speed"
+                Globals.tTablePistolet = new CPistol();
+                foreach (string sLine in File.ReadAllLines("Pistols.txt"))
+                {
+                    string[] aEntry = sLine.Split(';');
+                    if (aEntry.Length == 3 && !Globals.tTablePistolet.Exist(aEntry[0], int.Parse(aEntry[1])))
+                    {
+                        Globals.tTablePistolet.Add(aEntry[0], int.Parse(aEntry[1]), int.Parse(aEntry[2]));
+                    }
+                }
+                cb_Model.Items.AddRange(Globals.tTablePistolet.GetListOfPistols().ToArray());
+
+                //Shot database : SQLite creates the file but not its folder
+                Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "VELLEZO"));
+                if (!dbShots.dbExists())
+                {
+                    dbShots.InitializeDatabase();
+                }
+                RefreshHistory();
+
+                //Texts : the language box loads the text table and relabels the form
+                Globals.sLanguage = "French";
+                cb_Language.SelectedItem = Globals.sLanguage;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Form2_Load:" + ex.ToString());
+            }
+        }
+
+        private void cb_Language_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                Globals.sLanguage = cb_Language.SelectedItem.ToString();
+                Globals.tListTexts = new ArrayList(File.ReadAllLines(Globals.sLanguage + ".txt"));
+
+                this.Text = Globals.tListTexts[0].ToString();
+                l_Model.Text = Globals.tListTexts[1].ToString();                //Model (Modèle)
+                l_Color.Text = Globals.tListTexts[2].ToString();                //Cartridge colour (Couleur de charge)
+                l_Language.Text = Globals.tListTexts[3].ToString();             //Language (Langue)
+                l_PistolNumber.Text = Globals.tListTexts[4].ToString();         //Pistol number (N° de pistolet)
+                l_Client.Text = Globals.tListTexts[5].ToString();
+                l_Address.Text = Globals.tListTexts[6].ToString();
+                l_Postcode.Text = Globals.tListTexts[7].ToString();
+                l_City.Text = Globals.tListTexts[8].ToString();
+                l_Remarks.Text = Globals.tListTexts[9].ToString();
+                g_History.Text = Globals.tListTexts[10].ToString();             //Shot history (Historique des tirs)
+                b_DeleteHistory.Text = Globals.tListTexts[11].ToString();
+
+                //The colour names change with the language, the chosen colour stays
+                int nColor = cb_Color.SelectedIndex;
+                FillColors();
+                cb_Color.SelectedIndex = nColor;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("cb_Language_SelectedIndexChanged:" + ex.ToString());
+            }
+        }
+
+        private void cb_Model_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                FillColors();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("cb_Model_SelectedIndexChanged:" + ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Colour code c of the chosen model shows as entry 22 + c of the text table, the entry that
+        /// CPistol.GetMinSpeed reads back.
+        /// </summary>
+        private void FillColors()
+        {
+            cb_Color.Items.Clear();
+            if (cb_Model.SelectedItem != null)
+            {
+                foreach (object oColor in Globals.tTablePistolet.GetListOfColors(cb_Model.SelectedItem))
+                {
+                    cb_Color.Items.Add(Globals.tListTexts[22 + (int)oColor]);
+                }
+            }
+        }
+
+        private void RefreshHistory()
+        {
+            lb_History.Items.Clear();
+            lb_History.Items.AddRange(dbShots.GetData().ToArray());
+        }
+
+        private void b_DeleteHistory_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                dbShots.DeleteAllData();
+                RefreshHistory();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("b_DeleteHistory_Click:" + ex.ToString());
+            }
+        }
+    }
+}
