@@ -28,6 +28,13 @@ namespace WindowsFormsApp1
         private System.Windows.Forms.GroupBox g_History;
         private System.Windows.Forms.ListBox lb_History;
         private System.Windows.Forms.Button b_DeleteHistory;
+        private System.Windows.Forms.Label l_Port;
+        private System.Windows.Forms.ComboBox cb_Port;
+        private System.Windows.Forms.Button b_OpenPort;
+        private System.Windows.Forms.Label l_Speed;
+        private System.Windows.Forms.Label l_YellowSpeed;
+        private System.IO.Ports.SerialPort serialPort1;
+        private System.Windows.Forms.Timer tk_SerialTimer;
 
         /// <summary>
         /// Nettoyage des ressources utilisées.
@@ -72,6 +79,13 @@ namespace WindowsFormsApp1
             this.g_History = new System.Windows.Forms.GroupBox();
             this.lb_History = new System.Windows.Forms.ListBox();
             this.b_DeleteHistory = new System.Windows.Forms.Button();
+            this.l_Port = new System.Windows.Forms.Label();
+            this.cb_Port = new System.Windows.Forms.ComboBox();
+            this.b_OpenPort = new System.Windows.Forms.Button();
+            this.l_Speed = new System.Windows.Forms.Label();
+            this.l_YellowSpeed = new System.Windows.Forms.Label();
+            this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
+            this.tk_SerialTimer = new System.Windows.Forms.Timer(this.components);
             this.g_History.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -236,11 +250,59 @@ namespace WindowsFormsApp1
             this.b_DeleteHistory.UseVisualStyleBackColor = true;
             this.b_DeleteHistory.Click += new System.EventHandler(this.b_DeleteHistory_Click);
             // 
+            // l_Port
+            // 
+            this.l_Port.Location = new System.Drawing.Point(340, 15);
+            this.l_Port.Name = "l_Port";
+            this.l_Port.Size = new System.Drawing.Size(90, 20);
+            this.l_Port.TabIndex = 21;
+            // 
+            // cb_Port
+            // 
+            this.cb_Port.Location = new System.Drawing.Point(430, 12);
+            this.cb_Port.Name = "cb_Port";
+            this.cb_Port.Size = new System.Drawing.Size(130, 21);
+            this.cb_Port.TabIndex = 22;
+            // 
+            // b_OpenPort
+            // 
+            this.b_OpenPort.Location = new System.Drawing.Point(566, 10);
+            this.b_OpenPort.Name = "b_OpenPort";
+            this.b_OpenPort.Size = new System.Drawing.Size(74, 25);
+            this.b_OpenPort.TabIndex = 23;
+            this.b_OpenPort.UseVisualStyleBackColor = true;
+            this.b_OpenPort.Click += new System.EventHandler(this.b_OpenPort_Click);
+            // 
+            // l_Speed
+            // 
+            this.l_Speed.Location = new System.Drawing.Point(340, 48);
+            this.l_Speed.Name = "l_Speed";
+            this.l_Speed.Size = new System.Drawing.Size(130, 20);
+            this.l_Speed.TabIndex = 24;
+            // 
+            // l_YellowSpeed
+            // 
+            this.l_YellowSpeed.BackColor = System.Drawing.Color.Yellow;
+            this.l_YellowSpeed.Location = new System.Drawing.Point(470, 45);
+            this.l_YellowSpeed.Name = "l_YellowSpeed";
+            this.l_YellowSpeed.Size = new System.Drawing.Size(90, 25);
+            this.l_YellowSpeed.TabIndex = 25;
+            this.l_YellowSpeed.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // tk_SerialTimer
+            // 
+            this.tk_SerialTimer.Tick += new System.EventHandler(this.tk_SerialTimer_Tick);
+            // 
             // Form2
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(652, 342);
+            this.Controls.Add(this.l_YellowSpeed);
+            this.Controls.Add(this.l_Speed);
+            this.Controls.Add(this.b_OpenPort);
+            this.Controls.Add(this.cb_Port);
+            this.Controls.Add(this.l_Port);
             this.Controls.Add(this.g_History);
             this.Controls.Add(this.t_Remarks);
             this.Controls.Add(this.l_Remarks);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace WindowsFormsApp1
@@ -8,6 +9,9 @@ namespace WindowsFormsApp1
     public partial class Form2 : Form
     {
         DataAccessdb dbShots = new DataAccessdb();
+
+        //Characters received from the serial port that do not yet end a line
+        string sReceived = "";
 
         public Form2()
         {
@@ -29,6 +33,7 @@ namespace WindowsFormsApp1
                     }
                 }
                 cb_Model.Items.AddRange(Globals.tTablePistolet.GetListOfPistols().ToArray());
+                cb_Port.Items.AddRange(SerialPort.GetPortNames());
 
                 //Shot database : SQLite creates the file but not its folder
                 Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "VELLEZO"));
@@ -67,6 +72,9 @@ namespace WindowsFormsApp1
                 l_Remarks.Text = Globals.tListTexts[9].ToString();
                 g_History.Text = Globals.tListTexts[10].ToString();             //Shot history (Historique des tirs)
                 b_DeleteHistory.Text = Globals.tListTexts[11].ToString();
+                l_Port.Text = Globals.tListTexts[12].ToString();                //Serial port (Port série)
+                b_OpenPort.Text = Globals.tListTexts[13].ToString();
+                l_Speed.Text = Globals.tListTexts[14].ToString();               //Measured speed (Vitesse mesurée)
 
                 //The colour names change with the language, the chosen colour stays
                 int nColor = cb_Color.SelectedIndex;
@@ -123,6 +131,70 @@ namespace WindowsFormsApp1
             catch (Exception ex)
             {
                 MessageBox.Show("b_DeleteHistory_Click:" + ex.ToString());
+            }
+        }
+
+        private void b_OpenPort_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                tk_SerialTimer.Stop();
+                serialPort1.Close();
+                serialPort1.PortName = cb_Port.Text;
+                serialPort1.Open();
+                //A typed name joins the list, so that the open port has a position in it
+                if (!cb_Port.Items.Contains(cb_Port.Text))
+                {
+                    cb_Port.Items.Add(cb_Port.Text);
+                }
+                sReceived = "";
+                tk_SerialTimer.Start();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(Globals.tListTexts[22].ToString() + " " + cb_Port.Text + Environment.NewLine + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Mono never raises SerialPort.DataReceived, so the port is polled; a frame may arrive in
+        /// more than one piece and is handed on once its line is complete.
+        /// </summary>
+        private void tk_SerialTimer_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                tk_SerialTimer.Enabled = false;
+                //Under Mono ReadExisting waits when nothing has arrived
+                if (serialPort1.BytesToRead > 0)
+                {
+                    sReceived += serialPort1.ReadExisting();
+                }
+                int nEnd;
+                while ((nEnd = sReceived.IndexOf('\n')) >= 0)
+                {
+                    receivedText(cb_Port.Items.IndexOf(serialPort1.PortName), sReceived.Substring(0, nEnd));
+                    sReceived = sReceived.Substring(nEnd + 1);
+                }
+                tk_SerialTimer.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("tk_SerialTimer_Tick:" + ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// A frame is one line holding the measured speed in whole m/s. TestCompliance takes it
+        /// from Globals; the single "yellow" measurement shows it here.
+        /// </summary>
+        public void receivedText(int nComPort, string sData)
+        {
+            Globals.sMeasuredSpeed = sData.Trim();
+            Globals.bFrameReceived = true;
+            if (!Globals.bTestCompliance)
+            {
+                l_YellowSpeed.Text = Globals.sMeasuredSpeed;
             }
         }
     }

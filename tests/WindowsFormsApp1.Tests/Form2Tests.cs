@@ -1,51 +1,13 @@
 using System;
-using System.Collections;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using WindowsFormsApp1;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace WindowsFormsApp1.Tests
 {
-    /// <summary>
-    /// Opens the main window as Program does, with the shot database in a folder of its own.
-    /// </summary>
-    public class Form2Tests : IDisposable
+    public class Form2Tests : WindowTests
     {
-        static readonly string sDataHome = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ss3000-tests-" + Guid.NewGuid())).FullName;
-
-        public Form2Tests()
-        {
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", sDataHome);
-            OpenForm2();
-        }
-
-        public void Dispose()
-        {
-            Globals.frm2.Dispose();
-        }
-
-        internal static void OpenForm2()
-        {
-            Globals.frm2?.Dispose();
-            Globals.frm2 = new Form2();
-            Globals.frm2.Show();
-        }
-
-        internal static T Find<T>(string sName) where T : Control
-        {
-            return (T)Globals.frm2.Controls.Find(sName, true)[0];
-        }
-
-        internal static string[] Items(string sName)
-        {
-            IList lItems = Find<Control>(sName) is ComboBox cb ? (IList)cb.Items : Find<ListBox>(sName).Items;
-            return lItems.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
-
         [Fact]
         public void ToolTableFillsModelAndColourBoxesAndGivesMinimumSpeeds()
         {
