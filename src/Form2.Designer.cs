@@ -35,6 +35,7 @@ namespace WindowsFormsApp1
         private System.Windows.Forms.Label l_YellowSpeed;
         private System.IO.Ports.SerialPort serialPort1;
         private System.Windows.Forms.Timer tk_SerialTimer;
+        private System.Windows.Forms.Button b_TestCompliance;
 
         /// <summary>
         /// Nettoyage des ressources utilisées.
@@ -86,6 +87,7 @@ namespace WindowsFormsApp1
             this.l_YellowSpeed = new System.Windows.Forms.Label();
             this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
             this.tk_SerialTimer = new System.Windows.Forms.Timer(this.components);
+            this.b_TestCompliance = new System.Windows.Forms.Button();
             this.g_History.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -293,11 +295,21 @@ namespace WindowsFormsApp1
             // 
             this.tk_SerialTimer.Tick += new System.EventHandler(this.tk_SerialTimer_Tick);
             // 
+            // b_TestCompliance
+            // 
+            this.b_TestCompliance.Location = new System.Drawing.Point(140, 290);
+            this.b_TestCompliance.Name = "b_TestCompliance";
+            this.b_TestCompliance.Size = new System.Drawing.Size(180, 35);
+            this.b_TestCompliance.TabIndex = 26;
+            this.b_TestCompliance.UseVisualStyleBackColor = true;
+            this.b_TestCompliance.Click += new System.EventHandler(this.b_TestCompliance_Click);
+            // 
             // Form2
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(652, 342);
+            this.Controls.Add(this.b_TestCompliance);
             this.Controls.Add(this.l_YellowSpeed);
             this.Controls.Add(this.l_Speed);
             this.Controls.Add(this.b_OpenPort);

@@ -75,6 +75,7 @@ namespace WindowsFormsApp1
                 l_Port.Text = Globals.tListTexts[12].ToString();                //Serial port (Port série)
                 b_OpenPort.Text = Globals.tListTexts[13].ToString();
                 l_Speed.Text = Globals.tListTexts[14].ToString();               //Measured speed (Vitesse mesurée)
+                b_TestCompliance.Text = Globals.tListTexts[57].ToString();      //Compliance test (Test de qualification)
 
                 //The colour names change with the language, the chosen colour stays
                 int nColor = cb_Color.SelectedIndex;
@@ -132,6 +133,66 @@ namespace WindowsFormsApp1
             {
                 MessageBox.Show("b_DeleteHistory_Click:" + ex.ToString());
             }
+        }
+
+        private void b_TestCompliance_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Globals.nMinSpeed = Globals.tTablePistolet.GetMinSpeed(cb_Model.Text, cb_Color.Text);
+                if (Globals.nMinSpeed == -1)
+                {
+                    MessageBox.Show(Globals.tListTexts[16].ToString());  //No minimum speed for this model and colour
+                    return;
+                }
+
+                Globals.frm3 = new TestCompliance();
+                DialogResult dResult = Globals.frm3.ShowDialog();
+
+                //A test closed before its third reading stores nothing
+                if (TestCompliance.statusComplianceTest != 3)
+                {
+                    return;
+                }
+
+                //The fields of the record, in the column order of Table_Shots
+                string[] aRecord = { DateTime.Now.ToString(), cb_Model.Text, t_PistolNumber.Text, cb_Color.Text, Globals.sMeasuredAvgSpeed,
+                    Globals.b_TestResult ? "OK" : "NOK", t_Client.Text, t_Address.Text, t_Postcode.Text, t_City.Text, t_Remarks.Text };
+                dbShots.AddData(string.Join(";", aRecord));
+                RefreshHistory();
+
+                //Certificat : only a passed test enables it
+                if (dResult == DialogResult.OK)
+                {
+                    WriteCertificate(aRecord);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("b_TestCompliance_Click:" + ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// The certificate is a text file in the documents folder, named after the pistol number and
+        /// the date and time, with each field of the record under its label.
+        /// </summary>
+        private void WriteCertificate(string[] aRecord)
+        {
+            //Labels of the record's fields : date and time, model, pistol number, colour, mean, result,
+            //client, address, postcode, city, remarks
+            int[] aLabels = { 18, 1, 4, 2, 63, 64, 5, 6, 7, 8, 9 };
+            string sCertificate = Globals.tListTexts[17] + Environment.NewLine + Environment.NewLine;
+            for (int i = 0; i < aLabels.Length; i++)
+            {
+                sCertificate += Globals.tListTexts[aLabels[i]] + " " + aRecord[i] + Environment.NewLine;
+            }
+            sCertificate += Globals.tListTexts[19] + " " + Globals.nMinSpeed + " m/s" + Environment.NewLine;
+
+            string sPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments),
+                "Certificat_" + t_PistolNumber.Text + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".txt");
+            File.WriteAllText(sPath, sCertificate);
+            MessageBox.Show(Globals.tListTexts[21] + " " + sPath);  //Certificate saved (Certificat enregistré)
         }
 
         private void b_OpenPort_Click(object sender, EventArgs e)
