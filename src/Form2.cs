@@ -27,9 +27,13 @@ namespace WindowsFormsApp1
                 foreach (string sLine in File.ReadAllLines("Pistols.txt"))
                 {
                     string[] aEntry = sLine.Split(';');
-                    if (aEntry.Length == 3 && !Globals.tTablePistolet.Exist(aEntry[0], int.Parse(aEntry[1])))
+                    if (aEntry.Length == 3)
                     {
-                        Globals.tTablePistolet.Add(aEntry[0], int.Parse(aEntry[1]), int.Parse(aEntry[2]));
+                        int nColor = int.Parse(aEntry[1]);
+                        if (!Globals.tTablePistolet.Exist(aEntry[0], nColor))
+                        {
+                            Globals.tTablePistolet.Add(aEntry[0], nColor, int.Parse(aEntry[2]));
+                        }
                     }
                 }
                 cb_Model.Items.AddRange(Globals.tTablePistolet.GetListOfPistols().ToArray());

@@ -86,8 +86,9 @@ namespace WindowsFormsApp1.Tests
             Assert.EndsWith(";TOOL-A;" + sPistol + ";Jaune;95;OK;Dupont BTP;3 rue des Lilas;69001;Lyon;Contrôle annuel", sRecord);
             Assert.Equal(sRecord, Items("lb_History").Last());
 
-            string sCertificate = File.ReadAllText(Assert.Single(Certificates()));
-            File.Delete(Certificates()[0]);
+            string sFile = Assert.Single(Certificates());
+            string sCertificate = File.ReadAllText(sFile);
+            File.Delete(sFile);
             Assert.Contains("N° de pistolet : " + sPistol, sCertificate);
             Assert.Contains("Moyenne: 95", sCertificate);
             Assert.Contains("Résultat: OK", sCertificate);
