@@ -55,8 +55,8 @@ namespace WindowsFormsApp1
             try
             {
                 // The timer stays off while a tick runs, so a message box or slow step cannot
-                // start another tick. If any step throws, it is not turned back on and polling
-                // ends.
+                // start another tick, and after the third reading. If any step throws, it is not
+                // turned back on and polling ends.
                 tk_TestTimer.Enabled = false;
                 if (Globals.bFrameReceived)
                 {
@@ -107,7 +107,7 @@ namespace WindowsFormsApp1
                             break;
                     }
                 }
-                tk_TestTimer.Enabled = true;
+                tk_TestTimer.Enabled = (statusComplianceTest != 3);
             }
             catch (Exception ex)
             {
@@ -119,6 +119,8 @@ namespace WindowsFormsApp1
         {
             tk_TestTimer.Stop();
             Globals.bTestCompliance = false;
+            // The result image holds its file and a GDI handle until it is disposed.
+            pImgResult.Image?.Dispose();
         }
 
         private void b_Certificate_Click(object sender, EventArgs e)
