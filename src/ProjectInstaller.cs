@@ -103,7 +103,7 @@ namespace WindowsFormsApp1
 
         /// <summary>
         /// Runs PnPutil with -a to add the FTDI driver package to the driver store; the success
-        /// message appears whatever exit code PnPutil returns.
+        /// message appears only when PnPutil returns 0.
         /// </summary>
         private static void driverInstall(string driverPath)
         {
@@ -128,6 +128,10 @@ namespace WindowsFormsApp1
                     // Waits for PnPutil to finish before the message box appears. The redirected
                     // output and error streams are never read.
                     cmd.WaitForExit();
+                    if (cmd.ExitCode != 0)
+                    {
+                        throw new Exception("PnPutil exit code " + cmd.ExitCode);
+                    }
 
                     // Dispose of service process to free up application resources
                     cmd.Dispose();
