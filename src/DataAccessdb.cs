@@ -61,9 +61,6 @@ namespace WindowsFormsApp1
             {
                 db.Open();
 
-                SqliteCommand insertCommand = new SqliteCommand();
-                insertCommand.Connection = db;
-
                 // The record must hold at least eleven ';'-separated fields in column order; fewer
                 // throws IndexOutOfRangeException, and any fields past the eleventh are ignored.
                 string[] aData = sData.Split(';');
@@ -104,9 +101,6 @@ namespace WindowsFormsApp1
             using (SqliteConnection db = new SqliteConnection($"Filename={dbDirPath}"))
             {
                 db.Open();
-
-                SqliteCommand deleteCommand = new SqliteCommand();
-                deleteCommand.Connection = db;
 
                 SqliteCommand cDeleteDB = db.CreateCommand();
                 cDeleteDB.CommandText = "DELETE FROM Table_Shots";
