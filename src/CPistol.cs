@@ -60,9 +60,7 @@ namespace WindowsFormsApp1
         {
             for (int i = 0; i < aPistol.Count; i++)
             {
-                // Compares values after converting them through text, so a stored speed must
-                // always be an int that can be parsed.
-                int j = int.Parse(aMinSpeed[i].ToString());
+                int j = (int)aMinSpeed[i];
                 if (sP.Equals(aPistol[i]) && nC.Equals(aColor[i]) && (j == n))
                 {
                     return true;
@@ -135,11 +133,9 @@ namespace WindowsFormsApp1
 
         public bool Add(string sP, int nC, int n)
         {
-            object oNum = n;
-
             aPistol.Add(sP);
             aColor.Add(nC);
-            aMinSpeed.Add(oNum);
+            aMinSpeed.Add(n);
 
             nItem++;
 
@@ -190,9 +186,9 @@ namespace WindowsFormsApp1
                 }
 
 
-                if (sP.CompareTo(aPistol[i]) == 0 && nC == int.Parse(aColor[i].ToString()))
+                if (sP.CompareTo(aPistol[i]) == 0 && nC == (int)aColor[i])
                 {
-                    return int.Parse(aMinSpeed[i].ToString());
+                    return (int)aMinSpeed[i];
                 }
             }
 
